@@ -50,6 +50,7 @@ namespace DalroNo
 				{
 					regKey = Registry.CurrentUser.CreateSubKey(key);
 					regKey.SetValue(valueName,"");
+					regKey.Close();
 
 					return "";
 				}
@@ -59,7 +60,8 @@ namespace DalroNo
 
 			// A missing value returns "". A stored value that is not a string makes the cast
 			// throw.
-			return (string)regKey.GetValue(valueName,"");
+			using(regKey)
+				return (string)regKey.GetValue(valueName,"");
 		}
 
 		/// <summary>
@@ -81,10 +83,11 @@ namespace DalroNo
 			else
 			{
 				// A value holding an empty string still counts as existing.
-				if(regKey.GetValue(valueName) == null)
-					return false;
-				else
-					return true;
+				using(regKey)
+					if(regKey.GetValue(valueName) == null)
+						return false;
+					else
+						return true;
 			}
 		}
 
@@ -124,17 +127,16 @@ namespace DalroNo
 
 			try
 			{
-				// Failures while opening, creating or setting are caught here and not passed on,
-				// so this method does not report them to the caller.
+				// Failures while opening, creating or setting are passed on to the caller.
 				regKey = Registry.CurrentUser.OpenSubKey(key,true);
 			}
 			catch(Exception e)
 			{
-                string foo = @"Rennozo.Common.RegistryRegistry error opening key " + key + e.Message;
+                throw new Exception(@"Rennozo.Common.RegistryRegistry error opening key " + key + e.Message, e);
 			}
 
 			// When the key is missing and createIfMissing is false, regKey stays null. The
-			// SetValue below then throws and is caught, so nothing is written.
+			// SetValue below then throws, and the caller is told that nothing is written.
 			if(regKey == null)
 			{
 				if(createIfMissing)
@@ -145,18 +147,19 @@ namespace DalroNo
 					}
 					catch(Exception e)
 					{
-                        string foo = "Rennozo.Common.RegistryRegistry error creating key " + key + e.Message;
+                        throw new Exception("Rennozo.Common.RegistryRegistry error creating key " + key + e.Message, e);
 					}
 				}
 			}
 
 			try
 			{
-				regKey.SetValue(valueName,value);
+				using(regKey)
+					regKey.SetValue(valueName,value);
 			}
 			catch(Exception e)
 			{
-                string foo = "Rennozo.Common.RegistryRegistry error setting key " + key + " to value " + value + e.Message;
+                throw new Exception("Rennozo.Common.RegistryRegistry error setting key " + key + " to value " + value + e.Message, e);
 			}
 		}
 	}

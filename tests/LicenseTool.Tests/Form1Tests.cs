@@ -1,3 +1,4 @@
+using System;
 using System.Net;
 using System.Windows.Forms;
 using DalroNo;
@@ -85,6 +86,15 @@ namespace LicenseTool.Tests
         public void LicenseIsInvalidWhenOnePartDoesNotMatchTheSerial(string license)
         {
             Assert.False(security.IsLicenseValid("ZETACUST311299235959", license, "ZETA"));
+        }
+    }
+
+    public class CommonRegistryTests
+    {
+        [Fact]
+        public void WriteToRegistryReportsAValueThatIsNotWritten()
+        {
+            Assert.ThrowsAny<Exception>(() => CommonRegistry.WriteToRegistry(@"Software\DalroNo\MissingKey", "Value", "text"));
         }
     }
 }
