@@ -132,7 +132,7 @@ namespace DalroNo
 			}
 			catch(Exception e)
 			{
-                throw new Exception(@"Rennozo.Common.RegistryRegistry error opening key " + key + e.Message, e);
+                throw new Exception(PROJECTNAME + CLASSNAME + "error opening key " + key + e.Message, e);
 			}
 
 			// When the key is missing and createIfMissing is false, regKey stays null. The
@@ -147,7 +147,7 @@ namespace DalroNo
 					}
 					catch(Exception e)
 					{
-                        throw new Exception("Rennozo.Common.RegistryRegistry error creating key " + key + e.Message, e);
+                        throw new Exception(PROJECTNAME + CLASSNAME + "error creating key " + key + e.Message, e);
 					}
 				}
 			}
@@ -159,7 +159,7 @@ namespace DalroNo
 			}
 			catch(Exception e)
 			{
-                throw new Exception("Rennozo.Common.RegistryRegistry error setting key " + key + " to value " + value + e.Message, e);
+                throw new Exception(PROJECTNAME + CLASSNAME + "error setting key " + key + " to value " + value + e.Message, e);
 			}
 		}
 	}
