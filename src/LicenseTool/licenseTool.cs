@@ -48,18 +48,18 @@ namespace LicenseTool
 
         private void btnIsLicenseValid_Click(object sender, EventArgs e)
         {
-            bool b = false;
+            bool isValid;
 
             // An empty computer box selects the two-argument check, and any text selects the
             // three-argument one.
             if (txtComputer.Text.Length > 0) {
-                b = objSec.IsLicenseValid(txtDecodedSerialNumber.Text, txtDecodedLicenseString.Text, txtComputer.Text);
+                isValid = objSec.IsLicenseValid(txtDecodedSerialNumber.Text, txtDecodedLicenseString.Text, txtComputer.Text);
             }
             else {
-                b = objSec.IsLicenseValid(txtDecodedSerialNumber.Text, txtDecodedLicenseString.Text);
+                isValid = objSec.IsLicenseValid(txtDecodedSerialNumber.Text, txtDecodedLicenseString.Text);
             }
 
-            txtResult.Text = b.ToString();
+            txtResult.Text = isValid.ToString();
         }
 
         private void btnGenerateSerialNumber_Click(object sender, EventArgs e)
