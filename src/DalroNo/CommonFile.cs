@@ -44,8 +44,7 @@ namespace DalroNo
 
 			try
 			{
-				string text = tr.ReadToEnd();
-				return text;
+				return tr.ReadToEnd();
 			}
 			catch(Exception e)
 			{
